@@ -1,0 +1,14 @@
+using UnityEngine;
+using GoogleMobileAds.Api;
+
+public class BannerKod : MonoBehaviour
+{
+    void Start()
+    {
+        // Smart banner size spans the full screen width, anchored top.
+        BannerView banner = new BannerView("ca-app-pub-XXXXXXXXXXXXXXXX/XXXXXXXXXX", AdSize.SmartBanner, AdPosition.Top);
+        AdRequest req = new AdRequest.Builder().Build();
+        banner.LoadAd(req);
+        banner.Show();
+    }
+}
