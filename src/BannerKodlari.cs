@@ -25,6 +25,10 @@ public class BannerKodlari : MonoBehaviour
 
         bannerView.LoadAd(request);
     }
+    void OnDestroy()
+    {
+        bannerView.Destroy();
+    }
 
 
 

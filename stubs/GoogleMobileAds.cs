@@ -1,4 +1,4 @@
-// Stand-in for the Google Mobile Ads plugin: prints each ad it would load or show.
+// Stand-in for the Google Mobile Ads plugin.
 namespace GoogleMobileAds.Api;
 
 public enum AdSize { Banner, SmartBanner }
@@ -17,6 +17,7 @@ public class BannerView
     public BannerView(string adUnitId, AdSize size, AdPosition position) => where = $"banner {size} {position}";
     public void LoadAd(AdRequest request) => Console.WriteLine($"{where} loaded");
     public void Show() => Console.WriteLine($"{where} shown");
+    public void Destroy() { }
 }
 public class InterstitialAd
 {

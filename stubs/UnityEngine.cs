@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: prints what Unity would show.
+// Stand-in for the Unity engine.
 using System.Reflection;
 namespace UnityEngine;
 
