@@ -14,4 +14,8 @@ public class ReklamKod : MonoBehaviour
     {
         interstitial.Show();
     }
+    void OnDestroy()
+    {
+        interstitial.Destroy();
+    }
 }

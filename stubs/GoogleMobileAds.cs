@@ -24,4 +24,5 @@ public class InterstitialAd
     public InterstitialAd(string adUnitId) { }
     public void LoadAd(AdRequest request) => Console.WriteLine("interstitial loaded");
     public void Show() => Console.WriteLine("interstitial shown");
+    public void Destroy() { }
 }
